@@ -8,7 +8,7 @@ namespace Prividor.Kiosk
     {
         public const string AppName = "נוף מסך מידע";
 
-        // Screen 2 - friendly error
+        // Friendly error screen
         public const string ErrorUnavailableTitle = "לא זמין זמנית";
         public const string ErrorUnavailableMessage =
             "שירות מסך מידע אינו זמין כרגע.\nהמסך יתרענן אוטומטית.";
@@ -46,7 +46,7 @@ namespace Prividor.Kiosk
         /// </summary>
         public const string ErrorHintKeys = "Esc – בחירת מסך  ·  F2 – הגדרות";
 
-        // Screen 1 - setup
+        // Setup screen
         public const string SetupSemelTitle    = "הגדרת מסך מידע";
         /// <summary>
         /// The "6 digits" wording should match the digit count the setup screen accepts.
